@@ -31,7 +31,7 @@ namespace XtremeCalendarControl.Stubs
         /// </summary>
         public IEnumerable<CalendarThemeDayViewCellParams> DayCells(DateTime dayStart, int stepMinutes, TimeSpan workStart, TimeSpan workEnd, DateTime selectedStart, DateTime selectedEnd)
         {
-            for (int index = 0; index < 24 * 60 / stepMinutes; index++)
+            for (int index = 0; index < (24 * 60 + stepMinutes - 1) / stepMinutes; index++)
             {
                 DateTime begin = dayStart.AddMinutes(index * stepMinutes);
                 yield return StandInObject.Create<CalendarThemeDayViewCellParams>(("Index", index), ("BeginTime", begin),
@@ -42,7 +42,7 @@ namespace XtremeCalendarControl.Stubs
 
         public IEnumerable<CalendarThemeDayViewTimeScaleCellParams> TimeScaleCells(int timeScale, DateTime dayStart, int stepMinutes)
         {
-            for (int index = 0; index < 24 * 60 / stepMinutes; index++)
+            for (int index = 0; index < (24 * 60 + stepMinutes - 1) / stepMinutes; index++)
                 yield return StandInObject.Create<CalendarThemeDayViewTimeScaleCellParams>(("TimeScale", timeScale), ("Index", index),
                     ("BeginTime", dayStart.AddMinutes(index * stepMinutes)), ("Minutes", stepMinutes));
         }

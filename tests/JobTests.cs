@@ -90,6 +90,8 @@ namespace XtremeCalendarControl.Tests
             var scale = control.TimeScaleCells(1, day, 60).ToList();
             Assert.Equal(24, scale.Count);
             Assert.Equal((1, 5, day.AddHours(5), 60), (scale[5].TimeScale, scale[5].Index, scale[5].BeginTime, scale[5].Minutes));
+            Assert.Equal(day.AddMinutes(23 * 60 + 55), control.DayCells(day, 7, TimeSpan.Zero, TimeSpan.Zero, day, day).Last().BeginTime);
+            Assert.Equal(206, control.TimeScaleCells(1, day, 7).Count());
         }
 
         [Fact]
